@@ -1,0 +1,4 @@
+#:project src
+using ManeuverNodeController;
+
+Console.WriteLine($"{MyPluginInfo.PLUGIN_NAME} {MyPluginInfo.PLUGIN_VERSION} ({MyPluginInfo.PLUGIN_GUID})");
