@@ -4,7 +4,7 @@ using Xunit;
 namespace ManeuverNodeController.Tests;
 
 /// <summary>
-/// A plugin host reads the version as a System.Version and finds the attribute by its full name.
+/// A plugin host reads the version as a System.Version; the runtime finds the attribute by full name.
 /// </summary>
 public class MyPluginInfoTests
 {
